@@ -1,13 +1,12 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Web;
-using System.Web.SessionState;
 using System.Xml;
+using HostExample;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
@@ -19,26 +18,7 @@ namespace grmodgr_.Tests
 {
     public class HookTests : IDisposable
     {
-        public static IEnumerable<object[]> Classes =>
-            new[] { "grmodgrent", "grmodgrlotsl", "grmodgrobjattch", "grmodgrtcddoc", "grmodgrtcdpart" }.Select(n => new object[] { n });
-
-        // Loads the class by name from the built assembly, as the host does.
-        static object Load(string name)
-        {
-            return Activator.CreateInstance(Type.GetType("grmodgr_." + name + ", grmodgr", true));
-        }
-
-        // Opens a request whose session holds the given entries.
-        static void OpenRequest(params (string key, object value)[] entries)
-        {
-            var context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
-            var items = new SessionStateItemCollection();
-            foreach (var (key, value) in entries)
-                items[key] = value;
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("test", items,
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = context;
-        }
+        public static IEnumerable<object[]> Classes => Program.Classes.Select(n => new object[] { n });
 
         public void Dispose()
         {
@@ -48,7 +28,7 @@ namespace grmodgr_.Tests
         [Theory, MemberData(nameof(Classes))]
         public void LoadsByNameAsTheThreeHostInterfaces(string name)
         {
-            var hook = Load(name);
+            var hook = Program.Load(name);
             Assert.IsAssignableFrom<IILBO>(hook);
             Assert.IsAssignableFrom<IContext>(hook);
             Assert.IsAssignableFrom<IIlboCallOut>(hook);
@@ -57,7 +37,7 @@ namespace grmodgr_.Tests
         [Theory, MemberData(nameof(Classes))]
         public void IlboMembersGiveNeutralAnswers(string name)
         {
-            var ilbo = (IILBO)Load(name);
+            var ilbo = (IILBO)Program.Load(name);
             Assert.Null(ilbo.GetControl("btnSave"));
             Assert.Equal("", ilbo.GetDataItem("link", "item", 1));
             Assert.Equal(1, ilbo.GetDataItemInstances("link", "item"));
@@ -71,7 +51,7 @@ namespace grmodgr_.Tests
         [Theory, MemberData(nameof(Classes))]
         public void ContextMembersGiveNeutralAnswers(string name)
         {
-            var context = (IContext)Load(name);
+            var context = (IContext)Program.Load(name);
             Assert.True(context.PreProcess1());
             Assert.True(context.PreProcess2());
             Assert.True(context.PreProcess3());
@@ -88,7 +68,7 @@ namespace grmodgr_.Tests
         [Theory, MemberData(nameof(Classes))]
         public void CalloutHooksGiveNeutralAnswersAndLeaveRefArguments(string name)
         {
-            var hook = Load(name);
+            var hook = Program.Load(name);
             var methods = typeof(IIlboCallOut).GetMethods();
             Assert.Equal(138, methods.Length);
             foreach (var method in methods)
@@ -151,8 +131,8 @@ namespace grmodgr_.Tests
         public void FillMessageObjectRecordsInTheSessionMessageObject(string name)
         {
             var manager = new SessionManager();
-            OpenRequest(("SessionManager", manager));
-            Fill(Load(name), name + " : PerformTask()", "ILBO0009", "failure");
+            Program.OpenRequest("SessionManager", manager);
+            Fill(Program.Load(name), name + " : PerformTask()", "ILBO0009", "failure");
             var recorded = Assert.Single(((Message)manager.GetMessageObject()).Messages);
             Assert.Equal(new[] { "ILBO0009", "failure", name + " : PerformTask()", "", "5" }, recorded);
         }
@@ -160,10 +140,10 @@ namespace grmodgr_.Tests
         [Theory, MemberData(nameof(Classes))]
         public void FillMessageObjectWithoutSessionManagerRecordsNothingAndDoesNotThrow(string name)
         {
-            var hook = Load(name);
+            var hook = Program.Load(name);
             HttpContext.Current = null;
             Fill(hook, "label", "ILBO0009", "outside a request");
-            OpenRequest(("Other", new SessionManager()));
+            Program.OpenRequest("Other", new SessionManager());
             Fill(hook, "label", "ILBO0009", "no session manager");
             var other = (SessionManager)HttpContext.Current.Session["Other"];
             Assert.Empty(((Message)other.GetMessageObject()).Messages);
