@@ -47,6 +47,14 @@ namespace HostExample
             HttpContext.Current = context;
         }
 
+        /// <summary>
+        /// Calls the class's FillMessageObject, as the host's error path does.
+        /// </summary>
+        public static void Fill(object hook, string method, string number, string message)
+        {
+            hook.GetType().GetMethod("FillMessageObject").Invoke(hook, new object[] { method, number, message });
+        }
+
         public static int Main(string[] args)
         {
             object hook = args.Length == 3 ? Load(args[0]) : null;
@@ -160,8 +168,7 @@ namespace HostExample
             }
 
             // The failure the class records for this control and event's task.
-            var fill = hook.GetType().GetMethod("FillMessageObject");
-            fill.Invoke(hook, new object[] { name + " : PerformTask(sControlID = \"" + controlId + "\",  sEventName = \"" + eventName + "\", sEventDetails = \"\")", "ILBO0009", "The task failed." });
+            Fill(hook, name + " : PerformTask(sControlID = \"" + controlId + "\",  sEventName = \"" + eventName + "\", sEventDetails = \"\")", "ILBO0009", "The task failed.");
             var messages = ((Message)message).Messages;
             foreach (var recorded in messages)
                 Console.WriteLine("message: " + string.Join(" | ", recorded));
@@ -170,7 +177,7 @@ namespace HostExample
             int before = messages.Count;
             try
             {
-                fill.Invoke(hook, new object[] { "outside a request", "ILBO0009", "The task failed." });
+                Fill(hook, "outside a request", "ILBO0009", "The task failed.");
                 Console.WriteLine("outside a request: " + (messages.Count - before) + " recorded, nothing thrown");
             }
             catch (Exception e)

@@ -122,17 +122,12 @@ namespace grmodgr_.Tests
             return null;
         }
 
-        static void Fill(object hook, string method, string number, string message)
-        {
-            hook.GetType().GetMethod("FillMessageObject").Invoke(hook, new object[] { method, number, message });
-        }
-
         [Theory, MemberData(nameof(Classes))]
         public void FillMessageObjectRecordsInTheSessionMessageObject(string name)
         {
             var manager = new SessionManager();
             Program.OpenRequest("SessionManager", manager);
-            Fill(Program.Load(name), name + " : PerformTask()", "ILBO0009", "failure");
+            Program.Fill(Program.Load(name), name + " : PerformTask()", "ILBO0009", "failure");
             var recorded = Assert.Single(((Message)manager.GetMessageObject()).Messages);
             Assert.Equal(new[] { "ILBO0009", "failure", name + " : PerformTask()", "", "5" }, recorded);
         }
@@ -142,9 +137,9 @@ namespace grmodgr_.Tests
         {
             var hook = Program.Load(name);
             HttpContext.Current = null;
-            Fill(hook, "label", "ILBO0009", "outside a request");
+            Program.Fill(hook, "label", "ILBO0009", "outside a request");
             Program.OpenRequest("Other", new SessionManager());
-            Fill(hook, "label", "ILBO0009", "no session manager");
+            Program.Fill(hook, "label", "ILBO0009", "no session manager");
             var other = (SessionManager)HttpContext.Current.Session["Other"];
             Assert.Empty(((Message)other.GetMessageObject()).Messages);
         }
