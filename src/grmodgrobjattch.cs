@@ -1866,7 +1866,7 @@ namespace grmodgr_
                 // empty. "5" is passed as given.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // ignore
             }
